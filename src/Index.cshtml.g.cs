@@ -498,7 +498,7 @@ Write(Scripts.Render("~/bundles/AbroadLoanIndex/jquery"));
 "} }, { breakpoint: 600, settings: { slidesToShow: 2, slidesToScroll: 2 } }, {" +
 " breakpoint: 480, settings: { slidesToShow: 1, slidesToScroll: 1 } }// You ca" +
 "n unslick at a given breakpoint now by adding:// settings:\"unslick\" // inste" +
-"ad of a settings object]});\r\n    </script>\r\n");
+"ad of a settings object\r\n]});\r\n    </script>\r\n");
 }
 
 );

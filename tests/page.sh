@@ -32,5 +32,12 @@ served=$(paste -d'|' <(grep -o '<a href="/blogs/[^"]*"' <<< "$page" | sed 's:.*/
     <(grep -o '<h5[^>]*>[^<]*</h5>' <<< "$page" | sed 's:<[^>]*>::g'))
 check 'blog cards' diff <(echo "$expected") <(echo "$served")
 
+# The carousel: the inline script parses, and every file that the bundles' tags name is served.
+script=$(sed -n '/^ *<script>/,/<\/script>/p' <<< "$page" | sed '1d;$d')
+check 'inline script parses' node -e 'new Function(require("fs").readFileSync(0, "utf8"))' <<< "$script"
+files=$(grep -oE '<(link href|script src)="[^"]*"' <<< "$page" | cut -d'"' -f2)
+check 'bundles name files' test "$(wc -w <<< "$files")" -eq 5
+for f in $files; do check "$f is served" curl -sf -o /dev/null "$url$f"; done
+
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]

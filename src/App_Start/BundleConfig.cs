@@ -6,8 +6,13 @@ namespace OASIS_WEBAPP.App_Start
     {
         public static void RegisterBundles(BundleCollection bundles)
         {
-            bundles.Add(new StyleBundle("~/bundles/AbroadLoanIndex/css"));
-            bundles.Add(new ScriptBundle("~/bundles/AbroadLoanIndex/jquery"));
+            bundles.Add(new StyleBundle("~/bundles/AbroadLoanIndex/css").Include(
+                "~/node_modules/slick-carousel/slick/slick.css",
+                "~/node_modules/slick-carousel/slick/slick-theme.css",
+                "~/assets/css/AbroadLoanIndex.css"));
+            bundles.Add(new ScriptBundle("~/bundles/AbroadLoanIndex/jquery").Include(
+                "~/node_modules/jquery/dist/jquery.js",
+                "~/node_modules/slick-carousel/slick/slick.js"));
         }
     }
 }
