@@ -15,7 +15,7 @@ namespace System.Web.Optimization
 
         public string Path { get; private set; }
 
-        public List<string> Files { get; } = new List<string>();
+        internal List<string> Files { get; } = new List<string>();
 
         public Bundle Include(params string[] virtualPaths)
         {
